@@ -1,7 +1,6 @@
 using HarmonyLib;
 using UnityEngine;
 using BepInEx;
-using HarmonyLib.Tools;
 
 namespace FearFire
 {
@@ -13,13 +12,13 @@ namespace FearFire
 
         private void Awake()
         {
-            // Patches every [HarmonyPatch] class here; UnpatchSelf on destroy removes only this
+            // Patches every [HarmonyPatch] class here; UnpatchAll on destroy removes only this
             // Harmony id's patches.
             harmony.PatchAll();
         }
         private void OnDestroy()
         {
-            harmony.UnpatchSelf();
+            harmony.UnpatchAll(harmony.Id);
         }
 
         [HarmonyPatch(typeof(AnimalAI),"Awake")]
